@@ -7,7 +7,7 @@ namespace TestEscalationActions
 	{
 		public void ProcessEscalationAction(EscalationFramework.EscalationActionEventArgs args)
 		{
-			StreamWriter writer = new StreamWriter(File.OpenWrite(@"C:\ProcessEscalationActionTrace.txt"));
+			StreamWriter writer = new StreamWriter(@"C:\ProcessEscalationActionTrace.txt", true);
 			writer.WriteLine(DateTime.Now.ToString() + "\t ProcessEscalationAction id: " + args.EscalationId);
 			writer.Flush();
 			writer.Close();
